@@ -9,7 +9,7 @@ namespace Android.Content
     }
 
     /// <summary>
-    /// Stand-in for Android's intent: an action and, for a link, its data.
+    /// Stand-in for Android's intent: for a link, its data.
     /// </summary>
     public class Intent
     {
@@ -20,15 +20,12 @@ namespace Android.Content
 
         public Intent(string action)
         {
-            Action = action;
         }
 
         public Intent(string action, Net.Uri uri) : this(action)
         {
             Data = uri;
         }
-
-        public string Action { get; }
 
         public Net.Uri Data { get; }
 

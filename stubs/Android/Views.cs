@@ -1,4 +1,4 @@
-// Stands in for the Android host (Mono.Android): the views, the web view and the other members that src/ calls.
+// Stands in for the Android host (Mono.Android): the views, the web view and the other members that src/ and examples/ call.
 using Android.Content;
 using Android.Views;
 using Android.Widget;
